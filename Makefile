@@ -9,6 +9,15 @@ deps:
 	apt-get update
 	DEBIAN_FRONTEND=noninteractive apt-get install -y make curl mono-complete mono-fastcgi-server4 nginx-light nunit-console libnunit-cil-dev
 
-test: all
+serve: all
+	fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 & echo $$! > fastcgi.pid
+	nginx -p . -c nginx.conf
+	for i in $$(seq 30); do curl -sf http://127.0.0.1:8080/Default.aspx > /dev/null && exit; sleep 1; done; exit 1
+
+stop:
+	-nginx -p . -c nginx.conf -s stop
+	-kill $$(cat fastcgi.pid)
+
+test: serve
 	$(MCS) -pkg:nunit -r:src/bin/FindIt.dll -out:tests.dll tests/*.cs
-	MONO_PATH=src/bin nunit-console tests.dll
+	MONO_PATH=src/bin nunit-console tests.dll; r=$$?; $(MAKE) stop; exit $$r
