@@ -18,6 +18,7 @@ stop:
 	-nginx -p . -c nginx.conf -s stop
 	-kill $$(cat fastcgi.pid)
 
-test: serve
+test: all
 	$(MCS) -pkg:nunit -r:src/bin/FindIt.dll -out:tests.dll tests/*.cs
+	$(MAKE) serve
 	MONO_PATH=src/bin nunit-console tests.dll; r=$$?; $(MAKE) stop; exit $$r
