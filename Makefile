@@ -18,7 +18,8 @@ stop:
 	-nginx -p . -c nginx.conf -s stop
 	-kill $$(cat fastcgi.pid)
 
-test: all
+tests.dll: all
 	$(MCS) -pkg:nunit -r:src/bin/FindIt.dll -out:tests.dll tests/*.cs
-	$(MAKE) serve
+
+test: tests.dll serve
 	MONO_PATH=src/bin nunit-console tests.dll; r=$$?; $(MAKE) stop; exit $$r
