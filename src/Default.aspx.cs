@@ -18,7 +18,6 @@ namespace FindIt
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            string name = string.Empty;
             Hashtable values = new Hashtable();
 
             //Use Find<> helper
